@@ -6,6 +6,7 @@ namespace WindowsApplication1
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using CAPICOM;
+	using MPPPcl;
 
 	public class Kontrola
 	{

@@ -1,10 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Data;
+using WindowsApplication1;
 
 namespace MPPPcl
 {
-	public class Form2 : Form
+	public class Form1 : Form
 	{
 		private TextBox p5TB;
 		private TextBox p4TB;
@@ -109,11 +111,84 @@ namespace MPPPcl
 		/// off, so rows keep their loaded order.
 		/// </summary>
 		public DataGrid detailDG;
+		private Button brisiBtn;
+		private Button barajBtn;
 		private System.ComponentModel.Container components = null;
+		private DataTable tabela = new DataTable("del3");
+		private TextBox[] polinja;
 
-		public Form2()
+		public Form1()
 		{
 			InitializeComponent();
+			// Полињата по редот на ДЕЛ 1, ДЕЛ 2 и месечните параметри.
+			polinja = new TextBox[] {mesecTB, godinaTB, obvrskaTB, obvrznikTB, vrabTB, iznosTB,
+				dbTB, nazivTB, povTB, telTB, faksTB, adresaTB, brojTB, mestoTB, gradTB, oznakaTB,
+				posTB, kontaktTB, telkTB, mailTB, p2TB, p3TB, p4TB, p5TB};
+			string[] koloni = {"Р.бр.", "МБГ", "Презиме", "Име", "Број на деловна единица",
+				"Траење на стажот во денови", "Придонес за ПИО", "Дата на почеток",
+				"Дата на престанок", "Шифра за промени"};
+			// Натписите над мрежата се нејзино заглавие.
+			DataGridTableStyle stil = new DataGridTableStyle();
+			stil.MappingName = tabela.TableName;
+			stil.ColumnHeadersVisible = detailDG.ColumnHeadersVisible = false;
+			stil.RowHeadersVisible = detailDG.RowHeadersVisible = false;
+			for (int i = 0; i < koloni.Length; i++)
+			{
+				tabela.Columns.Add(koloni[i]);
+				DataGridTextBoxColumn kolona = new DataGridTextBoxColumn();
+				kolona.MappingName = koloni[i];
+				kolona.NullText = "";
+				stil.GridColumnStyles.Add(kolona);
+			}
+			detailDG.TableStyles.Add(stil);
+			detailDG.DataSource = tabela;
+		}
+
+		private void Form1_Load(object sender, System.EventArgs e)
+		{
+			// Секоја колона стои под својот натпис, и по скалирањето на формата.
+			Label[] naslovi = {label1, label2, label3, label5, label6, label7, label32, label45, label46, label47};
+			for (int i = 0; i < naslovi.Length; i++)
+				detailDG.TableStyles[0].GridColumnStyles[i].Width =
+					(i + 1 < naslovi.Length ? naslovi[i + 1].Left : naslovi[i].Right) - naslovi[i].Left;
+		}
+
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new Form1());
+		}
+
+		public void izbrisi_se()
+		{
+			foreach (TextBox t in polinja)
+				if (t != obvrskaTB && t != obvrznikTB) t.Text = "";
+			izbrisi_del3();
+		}
+
+		public void izbrisi_del3()
+		{
+			tabela.Rows.Clear();
+			vrabTB.Text = "";
+			iznosTB.Text = "";
+			pole415.Text = "";
+		}
+
+		/// <summary>
+		/// Го избира првиот ред од ДЕЛ 3 со дадениот МБГ; празен или непостоечки МБГ враќа false.
+		/// </summary>
+		public bool barajMBG(string mbg)
+		{
+			mbg = mbg.Trim();
+			DataView redovi = tabela.DefaultView;
+			for (int i = 0; i < redovi.Count; i++)
+				if (mbg.Length > 0 && redovi[i][1].ToString() == mbg)
+				{
+					detailDG.CurrentRowIndex = i;
+					detailDG.Select(i);
+					return true;
+				}
+			return false;
 		}
 
 		#region Windows Form Designer generated code
@@ -233,6 +308,8 @@ namespace MPPPcl
 			this.vcitajBtn = new Button();
 			this.closeBtn = new Button();
 			this.pratiBtn = new Button();
+			this.brisiBtn = new Button();
+			this.barajBtn = new Button();
 
 			this.panel1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.detailDG)).BeginInit();
@@ -1307,11 +1384,31 @@ namespace MPPPcl
 			this.closeBtn.TabIndex = 204;
 			this.closeBtn.Text = "Излез";
 			// 
-			// Form2
+			// brisiBtn
+			// 
+			this.brisiBtn.BackColor = SystemColors.ControlLight;
+			this.brisiBtn.Location = new Point(775, 330);
+			this.brisiBtn.Name = "brisiBtn";
+			this.brisiBtn.TabIndex = 205;
+			this.brisiBtn.Text = "Бриши";
+			this.brisiBtn.Click += new System.EventHandler(this.brisiBtn_Click);
+			// 
+			// barajBtn
+			// 
+			this.barajBtn.BackColor = SystemColors.ControlLight;
+			this.barajBtn.Location = new Point(775, 360);
+			this.barajBtn.Name = "barajBtn";
+			this.barajBtn.TabIndex = 206;
+			this.barajBtn.Text = "Барај МБГ";
+			this.barajBtn.Click += new System.EventHandler(this.barajBtn_Click);
+			// 
+			// Form1
 			// 
 			this.AutoScaleBaseSize = new Size(5, 13);
 			this.ClientSize = new Size(907, 663);
 			this.Controls.Add(this.closeBtn);
+			this.Controls.Add(this.brisiBtn);
+			this.Controls.Add(this.barajBtn);
 			this.Controls.Add(this.pratiBtn);
 
 			this.Controls.Add(this.greskiBtn);
@@ -1392,10 +1489,11 @@ namespace MPPPcl
 			this.Controls.Add(this.label104);
 			this.Controls.Add(this.label105);
 			this.Controls.Add(this.label4);
-			this.Name = "Form2";
+			this.Name = "Form1";
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Form2";
 			this.WindowState = FormWindowState.Maximized;
+			this.Load += new System.EventHandler(this.Form1_Load);
 			this.panel1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.detailDG)).EndInit();
 			this.ResumeLayout(false);
@@ -1403,5 +1501,15 @@ namespace MPPPcl
 		}
 
 		#endregion
+
+		private void brisiBtn_Click(object sender, System.EventArgs e)
+		{
+			new delete(this).ShowDialog();
+		}
+
+		private void barajBtn_Click(object sender, System.EventArgs e)
+		{
+			new BarajMBG(this).ShowDialog();
+		}
 	}
 }
