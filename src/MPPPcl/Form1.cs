@@ -2,6 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
+using System.IO;
+using System.Collections;
+using System.Globalization;
 using WindowsApplication1;
 
 namespace MPPPcl
@@ -116,6 +119,12 @@ namespace MPPPcl
 		private System.ComponentModel.Container components = null;
 		private DataTable tabela = new DataTable("del3");
 		private TextBox[] polinja;
+		const DetailItem.Types S = DetailItem.Types.string_, I = DetailItem.Types.int_, F = DetailItem.Types.float_;
+		// Типовите на ставките во заглавието на фајлот (по редот на polinja) и во редот од ДЕЛ 3.
+		static DetailItem.Types[] tipZaglavje = {I, I, S, S, S, F, S, S, S, S, S, S, S, S, S, S, S, S, S, S, F, F, F, I};
+		static DetailItem.Types[] tipRed = {I, S, S, S, I, I, F, S, S, S};
+		static CultureInfo c = new CultureInfo("en-US");
+		private string greski = "", hinti = "";
 
 		public Form1()
 		{
@@ -164,6 +173,7 @@ namespace MPPPcl
 			foreach (TextBox t in polinja)
 				if (t != obvrskaTB && t != obvrznikTB) t.Text = "";
 			izbrisi_del3();
+			proveriBtn.Enabled = false;
 		}
 
 		public void izbrisi_del3()
@@ -172,6 +182,125 @@ namespace MPPPcl
 			vrabTB.Text = "";
 			iznosTB.Text = "";
 			pole415.Text = "";
+			greskiBtn.Enabled = pratiBtn.Enabled = false;
+			greski = hinti = "";
+		}
+
+		private static DetailItem oblikuvaj(DetailItem di, bool nuli)
+		{
+			if (nuli) di.so_nuli(2);
+			di.type(di.tip);
+			return di;
+		}
+
+		/// <summary>
+		/// Ги чита ставките на една линија со KreirajOdFile; првата се полни со нули кога nuli е true.
+		/// </summary>
+		private static string[] procitaj(string linija, DetailItem.Types[] tipovi, bool nuli)
+		{
+			string[] stavki = new string[tipovi.Length];
+			for (int i = 0; i < tipovi.Length; i++)
+			{
+				DetailItem di = new DetailItem(c);
+				linija = di.KreirajOdFile(i, tipovi[i], linija);
+				stavki[i] = oblikuvaj(di, nuli && i == 0).getContentString();
+			}
+			return stavki;
+		}
+
+		/// <summary>
+		/// Ја вчитува пријавата од фајлот; враќа 0, или бројот на линијата што завршува пред своите ставки.
+		/// </summary>
+		public int vcitaj(string pateka)
+		{
+			string[] linii = File.ReadAllLines(pateka);
+			izbrisi_del3();
+			int l = 0;
+			try
+			{
+				string[] zaglavje = procitaj(linii[0], tipZaglavje, true);
+				for (int i = 0; i < polinja.Length; i++) polinja[i].Text = zaglavje[i];
+				for (l = 1; l < linii.Length; l++)
+					if (linii[l].Trim().Length > 0) tabela.Rows.Add(procitaj(linii[l], tipRed, false));
+			}
+			catch (IndexOutOfRangeException)
+			{
+				return l + 1;
+			}
+			presmetaj();
+			proveriBtn.Enabled = true;
+			return 0;
+		}
+
+		/// <summary>
+		/// 1.5 е бројот на различни МБГ во ДЕЛ 3, а 1.6 и 4.15 збирот на придонесот за ПИО.
+		/// </summary>
+		private void presmetaj()
+		{
+			ArrayList mbg = new ArrayList();
+			double suma = 0;
+			foreach (DataRowView r in tabela.DefaultView)
+			{
+				if (!mbg.Contains(r[1].ToString())) mbg.Add(r[1].ToString());
+				suma += oblikuvaj(new DetailItem(0, F, r[6].ToString(), c), false).getContentDouble();
+			}
+			vrabTB.Text = mbg.Count.ToString(c);
+			iznosTB.Text = pole415.Text = oblikuvaj(new DetailItem(0, F, suma.ToString(c), c), false).getContentString();
+		}
+
+		/// <summary>
+		/// Ги проверува 2.1 и МБГ и возраста на секој вработен во ДЕЛ 3; враќа број на грешки.
+		/// </summary>
+		public int proveri()
+		{
+			int broj = 0;
+			greski = hinti = "";
+			presmetaj();
+			DanBr db = new DanBr("Погрешен ЕДБ или ЕМБ на обврзникот", "Проверете го бројот во 2.1.");
+			db.setPoleiKod("2.1.", "010");
+			if (!db.check(new DetailItem(0, S, dbTB.Text, c)))
+			{
+				greski += db.error(); hinti += db.hints(); broj++;
+			}
+			foreach (DataRowView r in tabela.DefaultView)
+			{
+				DetailItem mbg = new DetailItem(0, S, r[1].ToString(), c);
+				db.setRed(oblikuvaj(new DetailItem(0, I, r[0].ToString(), c), false).getContentInt());
+				db.setEMB_P_i_I(r[1].ToString(), r[2].ToString(), r[3].ToString());
+				if (!db.check(mbg))
+				{
+					db.setPoleiKod("3.2.", "010");
+					db.changeMessages("Погрешен МБГ на вработениот", "Проверете го матичниот број на вработениот");
+				}
+				else if (!db.checkStarost(mbg, mesecTB.Text, godinaTB.Text))
+				{
+					db.setPoleiKod("3.2.", "011");
+					db.changeMessages("Вработениот нема наполнето 15 години", "Проверете го МБГ и месецот и годината во 1.1. и 1.2.");
+				}
+				else continue;
+				greski += db.error(); hinti += db.hints(); broj++;
+			}
+			greskiBtn.Enabled = broj > 0;
+			pratiBtn.Enabled = broj == 0;
+			return broj;
+		}
+
+		/// <summary>
+		/// Ја запишува пријавата во фајлот: заглавието и по една линија за секој ред од ДЕЛ 3.
+		/// </summary>
+		public void zapisi(string pateka)
+		{
+			StreamWriter fajl = new StreamWriter(pateka);
+			for (int i = 0; i < polinja.Length; i++)
+				fajl.Write(oblikuvaj(new DetailItem(i, tipZaglavje[i], polinja[i].Text, c), i == 0).izlez());
+			fajl.WriteLine();
+			foreach (DataRowView r in tabela.DefaultView)
+			{
+				for (int i = 0; i < tipRed.Length; i++)
+					fajl.Write(oblikuvaj(new DetailItem(i, tipRed[i], r[i].ToString(), c), false).izlez());
+				fajl.WriteLine();
+			}
+			fajl.Close();
 		}
 
 		/// <summary>
@@ -1346,6 +1475,7 @@ namespace MPPPcl
 			this.vcitajBtn.Name = "vcitajBtn";
 			this.vcitajBtn.TabIndex = 200;
 			this.vcitajBtn.Text = "Вчитај";
+			this.vcitajBtn.Click += new System.EventHandler(this.vcitajBtn_Click);
 			// 
 			// proveriBtn
 			// 
@@ -1355,6 +1485,7 @@ namespace MPPPcl
 			this.proveriBtn.Name = "proveriBtn";
 			this.proveriBtn.TabIndex = 201;
 			this.proveriBtn.Text = "Провери";
+			this.proveriBtn.Click += new System.EventHandler(this.proveriBtn_Click);
 			// 
 			// greskiBtn
 			// 
@@ -1364,6 +1495,7 @@ namespace MPPPcl
 			this.greskiBtn.Name = "greskiBtn";
 			this.greskiBtn.TabIndex = 202;
 			this.greskiBtn.Text = "Грешки";
+			this.greskiBtn.Click += new System.EventHandler(this.greskiBtn_Click);
 
 			// pratiBtn
 			// 
@@ -1374,6 +1506,7 @@ namespace MPPPcl
 			this.pratiBtn.Size = new Size(75, 35);
 			this.pratiBtn.TabIndex = 203;
 			this.pratiBtn.Text = "Креирај фајл";
+			this.pratiBtn.Click += new System.EventHandler(this.pratiBtn_Click);
 
 			// 
 			// closeBtn
@@ -1383,6 +1516,7 @@ namespace MPPPcl
 			this.closeBtn.Name = "closeBtn";
 			this.closeBtn.TabIndex = 204;
 			this.closeBtn.Text = "Излез";
+			this.closeBtn.Click += new System.EventHandler(this.closeBtn_Click);
 			// 
 			// brisiBtn
 			// 
@@ -1501,6 +1635,37 @@ namespace MPPPcl
 		}
 
 		#endregion
+
+		private void vcitajBtn_Click(object sender, System.EventArgs e)
+		{
+			OpenFileDialog dijalog = new OpenFileDialog();
+			if (dijalog.ShowDialog() != DialogResult.OK) return;
+			int linija = vcitaj(dijalog.FileName);
+			if (linija > 0) MessageBox.Show("Линијата " + linija + " завршува пред сите нејзини ставки.", "Вчитај");
+		}
+
+		private void proveriBtn_Click(object sender, System.EventArgs e)
+		{
+			int broj = proveri();
+			if (broj > 0) MessageBox.Show("Пријавата има грешки: " + broj + ".", "Провери");
+			else MessageBox.Show("Пријавата е исправна.", "Провери");
+		}
+
+		private void greskiBtn_Click(object sender, System.EventArgs e)
+		{
+			MessageBox.Show(greski + "\n" + hinti, "Грешки");
+		}
+
+		private void pratiBtn_Click(object sender, System.EventArgs e)
+		{
+			SaveFileDialog dijalog = new SaveFileDialog();
+			if (dijalog.ShowDialog() == DialogResult.OK) zapisi(dijalog.FileName);
+		}
+
+		private void closeBtn_Click(object sender, System.EventArgs e)
+		{
+			Close();
+		}
 
 		private void brisiBtn_Click(object sender, System.EventArgs e)
 		{
