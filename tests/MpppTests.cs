@@ -28,6 +28,16 @@ public class MpppTests
 	}
 
 	[Fact]
+	public void SetContentWithTextDropsTheOldNumber()
+	{
+		DetailItem di = new DetailItem(0, DetailItem.Types.int_, "", c);
+		di.setContent("12");
+		di.setContent("abc");
+		Assert.Equal(0, di.getContentInt());
+		Assert.Equal(0.0, di.getContentDouble());
+	}
+
+	[Fact]
 	public void KreirajOdFileTakesTheFirstItemAndReturnsTheRest()
 	{
 		DetailItem di = new DetailItem(c);

@@ -225,6 +225,8 @@ namespace WindowsApplication1
 			}
 			catch (Exception e)
 			{
+				c_int = 0;
+				c_double = 0.0;
 				Console.WriteLine (e.Message);
 			}
 		}
