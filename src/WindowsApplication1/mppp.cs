@@ -166,7 +166,7 @@ namespace WindowsApplication1
 						// zero-padding is on.
 						c_int = Convert.ToInt32(content, culture);
 						content = c_int.ToString(culture);
-						c_double = (double)c_int;
+						c_double = c_int;
 					}
 					else
 					{
@@ -218,7 +218,7 @@ namespace WindowsApplication1
 				{
 					c_int = Convert.ToInt32(content);
 					if (nuli && content.Length>0) while (content.Length < len) content = "0" + content;
-					c_double = (double)c_int;
+					c_double = c_int;
 				}
 				else if (tip == Types.float_)
 					c_double = Convert.ToDouble(content, culture);
@@ -236,7 +236,7 @@ namespace WindowsApplication1
 			c_int = i;
 			content = c_int.ToString(culture);
 			if (nuli && content.Length>0) while (content.Length < len) content = "0" + content;
-			c_double = (double)i;
+			c_double = i;
 		}
 
 		public void setContent(double d) 
